@@ -35,5 +35,11 @@ namespace scheduleReminders.Tests
                 settings.Reset();
             }
         }
+
+        [Fact]
+        public void ResourceLookupOfMissingNameGivesNull()
+        {
+            Assert.Null(Resources.ResourceManager.GetString("missing"));
+        }
     }
 }
